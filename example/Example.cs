@@ -1,0 +1,11 @@
+// The engine's part: a scene with an AdsScript, three seconds long.
+class Example
+{
+	static void Main () {
+		AdsScript ads = new AdsScript ();
+		ads.SendMessage ("Awake");
+		ads.SendMessage ("Start");
+		System.Threading.Thread.Sleep (3000);
+		ads.SendMessage ("OnDestroy");
+	}
+}
