@@ -56,6 +56,7 @@ public class AdsScript : MonoBehaviour
 	
 		interstitial = new InterstitialAd("YOUR_INTERSTITIAL_AD_UNIT_ID");
 		request = new AdRequest.Builder().AddTestDevice ("YOUR_TEST_DEVICE_ID").Build();
+		interstitial.LoadAd (request);
 
 	}
 	public void RequestBanner(){

@@ -26,4 +26,14 @@ public class AdsScriptTests
 		ads.SendMessage ("OnDestroy");
 		Assert.Equal ("banner destroyed\nYOUR_INTERSTITIAL_AD_UNIT_ID destroyed\n", log.ToString ());
 	}
+
+	[Fact]
+	public async Task RequestsLoadNewAds () {
+		ads.RequestInterstetial ();
+		ads.RequestBanner ();
+		await Task.Delay (1000);
+		ads.showinterstitial ();
+		ads.showBanner ();
+		Assert.Equal ("showing the ad \nYOUR_INTERSTITIAL_AD_UNIT_ID shown\nYOUR_BANNER_AD_UNIT_ID Banner at Bottom shown\n", log.ToString ());
+	}
 }
