@@ -1,4 +1,4 @@
-// The engine's part: a scene with an AdsScript, three seconds long.
+// The engine's part: a scene with an AdsScript.
 class Example
 {
 	static void Main () {

@@ -49,7 +49,7 @@ public class AdsScript : MonoBehaviour
 
 	public void Handleadloaded (object sender,System.EventArgs arg)
 	{
-		loaded=false;
+		loaded=true;
 	}
 
 	public void RequestInterstetial(){
@@ -60,7 +60,7 @@ public class AdsScript : MonoBehaviour
 
 	}
 	public void RequestBanner(){
-		
+		if (BannerAd != null) BannerAd.Destroy ();
 		BannerAd = new BannerView ("YOUR_BANNER_AD_UNIT_ID",AdSize.Banner, AdPosition.Bottom);
 
 		request1 = new AdRequest.Builder().AddTestDevice ("YOUR_TEST_DEVICE_ID").Build();

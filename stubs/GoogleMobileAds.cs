@@ -1,4 +1,4 @@
-// Stands in for Google Mobile Ads, with no ad network: an ad loads 100 ms after LoadAd.
+// Stands in for Google Mobile Ads: an ad loads 100 ms after LoadAd.
 using System;
 using System.Threading.Tasks;
 

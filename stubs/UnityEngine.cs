@@ -28,7 +28,7 @@ namespace UnityEngine
 
 	public class MonoBehaviour : Object
 	{
-		public GameObject gameObject = new GameObject ();
+		public GameObject gameObject;
 
 		public void SendMessage (string methodName) {
 			GetType ().GetMethod (methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke (this, null);

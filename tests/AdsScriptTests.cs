@@ -34,6 +34,6 @@ public class AdsScriptTests
 		await Task.Delay (1000);
 		ads.showinterstitial ();
 		ads.showBanner ();
-		Assert.Equal ("showing the ad \nYOUR_INTERSTITIAL_AD_UNIT_ID shown\nYOUR_BANNER_AD_UNIT_ID Banner at Bottom shown\n", log.ToString ());
+		Assert.Equal ("YOUR_BANNER_AD_UNIT_ID SmartBanner at Bottom destroyed\nshowing the ad \nYOUR_INTERSTITIAL_AD_UNIT_ID shown\nYOUR_BANNER_AD_UNIT_ID Banner at Bottom shown\n", log.ToString ());
 	}
 }
