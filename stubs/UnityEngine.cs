@@ -1,4 +1,4 @@
-// Stands in for the Unity engine: one scene, no renderer.
+// Stands in for the Unity engine.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
