@@ -8,7 +8,7 @@ public class AdsScript : MonoBehaviour
 	InterstitialAd interstitial;
 	BannerView BannerAd;
 	AdRequest request;
-	AdRequest request1;
+	AdRequest bannerRequest;
 
 	private static AdsScript myInstance;
 	private bool loaded=false;
@@ -40,8 +40,8 @@ public class AdsScript : MonoBehaviour
 		interstitial.AdLoaded += Handleadloaded;
 		BannerAd = new BannerView ("YOUR_BANNER_AD_UNIT_ID",AdSize.SmartBanner, AdPosition.Bottom);
 
-		request1 = new AdRequest.Builder().AddTestDevice ("YOUR_TEST_DEVICE_ID").Build();
-		BannerAd.LoadAd (request1);
+		bannerRequest = new AdRequest.Builder().AddTestDevice ("YOUR_TEST_DEVICE_ID").Build();
+		BannerAd.LoadAd (bannerRequest);
 		// Invoke looks the method up by name, so renaming showinterstitial breaks this call
 		// without a compile error.
 		Invoke ("showinterstitial", 2);
@@ -63,8 +63,8 @@ public class AdsScript : MonoBehaviour
 		if (BannerAd != null) BannerAd.Destroy ();
 		BannerAd = new BannerView ("YOUR_BANNER_AD_UNIT_ID",AdSize.Banner, AdPosition.Bottom);
 
-		request1 = new AdRequest.Builder().AddTestDevice ("YOUR_TEST_DEVICE_ID").Build();
-		BannerAd.LoadAd (request1);
+		bannerRequest = new AdRequest.Builder().AddTestDevice ("YOUR_TEST_DEVICE_ID").Build();
+		BannerAd.LoadAd (bannerRequest);
 
 	}
 
